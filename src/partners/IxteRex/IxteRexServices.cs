@@ -6,6 +6,7 @@ namespace DalmeRen.net.ralnovia.partners.IxteRex {
     using System.Diagnostics;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using DalmeRen.net.ralnovia.trial.IxteRex;
     using System.ComponentModel;
     
     

@@ -2,6 +2,9 @@ namespace DalmeRen.net.ralnovia.trial.IxteRex {
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
+    public delegate void ModifyLineupCompletedEventHandler(object sender, ModifyLineupCompletedEventArgs e);
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ModifyLineupCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {

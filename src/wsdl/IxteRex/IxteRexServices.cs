@@ -4,6 +4,7 @@ namespace DalmeRen.net.ralnovia.wsdl.IxteRex {
     using System.Diagnostics;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using DalmeRen.net.ralnovia.trial.IxteRex;
     
     
     /// <remarks/>

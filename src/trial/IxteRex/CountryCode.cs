@@ -1,0 +1,12 @@
+namespace DalmeRen.net.ralnovia.trial.IxteRex {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
+    [global::System.SerializableAttribute()]
+    public enum CountryCode {
+        
+        US,
+        
+        CA,
+    }
+}
