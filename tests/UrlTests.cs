@@ -11,7 +11,7 @@ namespace DalmeRen.Tests
         public void WsdlAndPartnersStartAtTheirFixedAddressesAndTrialAtTheOneFromSettings()
         {
             Assert.Equal("https://wsdl.ralnovia.net/wsdl/IxteRex.asmx", new Wsdl.IxteRexServices().Url);
-            Assert.Equal("http://partners.ralnovia.net/wsdl/IxteRex.asmx", new Partners.IxteRexServices().Url);
+            Assert.Equal("https://partners.ralnovia.net/wsdl/IxteRex.asmx", new Partners.IxteRexServices().Url);
             Assert.Equal("http://localhost:8080/trial/IxteRex.asmx", new IxteRexServices().Url);
         }
 

@@ -57,7 +57,7 @@ namespace DalmeRen.net.ralnovia.partners.IxteRex {
         private bool useDefaultCredentialsSetExplicitly;
 
         public IxteRexServices() {
-            this.Url = "http://partners.ralnovia.net/wsdl/IxteRex.asmx";
+            this.Url = "https://partners.ralnovia.net/wsdl/IxteRex.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
